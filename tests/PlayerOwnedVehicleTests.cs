@@ -30,14 +30,21 @@ public class PlayerOwnedVehicleTests
         return child;
     }
 
+    // A truck that has not had Awake yet, under an active chassis that holds the body.
+    private static PlayerOwnedVehicle TruckOnChassis(out Rigidbody body)
+    {
+        GameObject chassis = new GameObject("Chassis");
+        body = chassis.AddComponent<Rigidbody>();
+        GameObject truck = Child(chassis, "Truck");
+        truck.SetActive(false);
+        return truck.AddComponent<PlayerOwnedVehicle>();
+    }
+
     [Fact]
     public void AwakeFindsItsPartsAndNamesABlankId()
     {
-        GameObject chassis = new GameObject("Chassis");
-        Rigidbody body = chassis.AddComponent<Rigidbody>();
-        GameObject truck = Child(chassis, "Truck");
-        truck.SetActive(false);
-        PlayerOwnedVehicle vehicle = truck.AddComponent<PlayerOwnedVehicle>();
+        PlayerOwnedVehicle vehicle = TruckOnChassis(out Rigidbody body);
+        GameObject truck = vehicle.gameObject;
         vehicle.vehicleId = "   ";
         GameObject seatObject = Child(Child(truck, "Cab"), "Seat");
         seatObject.SetActive(false);
@@ -55,15 +62,11 @@ public class PlayerOwnedVehicleTests
     [Fact]
     public void AwakeTrimsTheIdAndPrefersABodyOnItsOwnObject()
     {
-        GameObject chassis = new GameObject("Chassis");
-        chassis.AddComponent<Rigidbody>();
-        GameObject truck = Child(chassis, "Truck");
-        truck.SetActive(false);
-        Rigidbody own = truck.AddComponent<Rigidbody>();
-        PlayerOwnedVehicle vehicle = truck.AddComponent<PlayerOwnedVehicle>();
+        PlayerOwnedVehicle vehicle = TruckOnChassis(out _);
+        Rigidbody own = vehicle.gameObject.AddComponent<Rigidbody>();
         vehicle.vehicleId = "  Starter_07 ";
 
-        truck.SetActive(true);
+        vehicle.gameObject.SetActive(true);
 
         Assert.Same(own, vehicle.vehicleRigidbody);
         Assert.Equal("Starter_07", vehicle.vehicleId);
@@ -102,6 +105,7 @@ public class PlayerOwnedVehicleTests
         session.LogIn("alice");
         Assert.False(vehicle.CanBeDrivenByCurrentAccount());
         session.LogIn("  BOB ");
+        Assert.Equal("bob", session.CurrentUsernameNormalized);
         Assert.True(vehicle.CanBeDrivenByCurrentAccount());
 
         session.LogIn("   ");
@@ -169,11 +173,7 @@ public class PlayerOwnedVehicleTests
     [Fact]
     public void BeforeAwakeTheBodyIsFoundOnAParent()
     {
-        GameObject chassis = new GameObject("Chassis");
-        Rigidbody body = chassis.AddComponent<Rigidbody>();
-        GameObject truck = Child(chassis, "Truck");
-        truck.SetActive(false);
-        PlayerOwnedVehicle vehicle = truck.AddComponent<PlayerOwnedVehicle>();
+        PlayerOwnedVehicle vehicle = TruckOnChassis(out Rigidbody body);
 
         Assert.Null(vehicle.vehicleRigidbody);
         Assert.Same(body, vehicle.GetVehicleRigidbody());

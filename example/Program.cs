@@ -50,7 +50,7 @@ finally
 }
 return 0;
 
-// A truck as a scene would hold it: body, driver's seat and two looks as children. The object is
+// A truck as a scene would hold it: its body, and the driver's seat and its looks as children. It is
 // built inactive so that the id is set before Awake runs, as the editor's saved values are.
 static PlayerOwnedVehicle BuildStarterTruck(string objectName, string vehicleId)
 {

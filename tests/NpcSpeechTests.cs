@@ -67,6 +67,7 @@ public class NpcSpeechTests
     [InlineData(null)]
     [InlineData("   ")]
     [InlineData("xyzzy plugh")]
+    [InlineData("do you sell supplies?")]
     public void NoQuestionOrNoTriggerGivesNoMatch(string question)
     {
         Assert.False(SalvageCountyQuestionBible.TryMatch(question, out SalvageCountyQuestionBible.Entry match));

@@ -1,4 +1,5 @@
 using System;
+using System.Text.RegularExpressions;
 using UnityEngine;
 
 /// <summary>
@@ -367,12 +368,13 @@ public static class SalvageCountyQuestionBible {
             // triggers in one entry do not add up.
             for (int t = 0; t < entry.Triggers.Length; t++) {
                 string trigger = entry.Triggers[t];
-                // This check is required. string.Contains("") is true for every string, so without
-                // it an empty trigger would match any question with a score of 4.
+                // This check is required. An empty pattern matches every string, so without it an
+                // empty trigger would match any question with a score of 4.
                 if (string.IsNullOrWhiteSpace(trigger)) continue;
-                // Ordinal substring test with no word boundaries. A trigger also matches inside a
-                // longer word, so "sup" is found in "supplies" and "smoke" in "smoker".
-                if (normalized.Contains(trigger)) {
+                // A trigger must end where a word ends: no letter, digit or underscore may follow
+                // it, so "sup" is not found in "supplies". It may still end a longer word, as in
+                // "wassup".
+                if (Regex.IsMatch(normalized, Regex.Escape(trigger) + @"(?!\w)")) {
                     // The 4 is added to every trigger alike, so ranking depends only on trigger
                     // length: longer wins. For example, "police station" (14 chars) scores 18,
                     // while "where is the police station" (27 chars) scores 31.

@@ -14,14 +14,12 @@ public static class SalvageCountyNpcSpeechVocabulary
         // phrases win.
         SortedSet<string> phrases = new SortedSet<string>(StringComparer.OrdinalIgnoreCase);
 
-        string[] fixedPhrases = FixedPhrases;
-        foreach (string p in fixedPhrases)
+        foreach (string p in FixedPhrases)
         {
             phrases.Add(p);
         }
 
-        SalvageCountyHelpTopics.Topic[] topics = SalvageCountyHelpTopics.All;
-        foreach (SalvageCountyHelpTopics.Topic topic in topics)
+        foreach (SalvageCountyHelpTopics.Topic topic in SalvageCountyHelpTopics.All)
         {
             string spoken = Spoken(topic.title);
             // Blank titles come back as "" and add no phrases.
@@ -30,8 +28,7 @@ public static class SalvageCountyNpcSpeechVocabulary
                 continue;
             }
 
-            string[] forms = HowToForms;
-            foreach (string form in forms)
+            foreach (string form in HowToForms)
             {
                 phrases.Add(string.Format(form, spoken));
             }

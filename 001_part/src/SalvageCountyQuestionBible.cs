@@ -378,8 +378,8 @@ public static class SalvageCountyQuestionBible {
                     // The 4 is added to every trigger alike, so ranking depends only on trigger
                     // length: longer wins. For example, "police station" (14 chars) scores 18,
                     // while "where is the police station" (27 chars) scores 31.
-                    int bonus = 4 + trigger.Length;
-                    if (bonus > score) score = bonus;
+                    int triggerScore = 4 + trigger.Length;
+                    if (triggerScore > score) score = triggerScore;
                 }
             }
 
